@@ -1,0 +1,59 @@
+using UnityEngine;
+
+public class Microfono : MonoBehaviour
+{
+
+    private AudioClip microphoneClip;
+
+    public int sampleWindow = 64;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+       MicrophoneAuidioClip();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    } 
+
+    public void MicrophoneAuidioClip()
+    {
+        // Uses the first listed device; with no microphone this index is out of range.
+        string microphone = Microphone.devices[0];
+        // Looping 20-second buffer at the output sample rate, so the write position wraps around.
+        microphoneClip = Microphone.Start(microphone, true, 20, AudioSettings.outputSampleRate);
+        
+    }
+
+    public float CapturaDeAudioMicrophone()
+    {
+       return CapturaDeAudioClip(Microphone.GetPosition(Microphone.devices[0]), microphoneClip);
+    }
+
+    public float CapturaDeAudioClip(int clipPosition, AudioClip clip)
+    { 
+        // Reads the last sampleWindow samples before the write position; right after a wrap there
+        // are too few, so 0 is returned.
+        int startPosition = clipPosition - sampleWindow;
+
+        if (startPosition < 0)
+        {
+            return 0;
+        }
+
+        float[] waveData = new float[sampleWindow];
+        clip.GetData(waveData, startPosition);
+        float audioData = 0;
+
+        for(int i = 0; i < sampleWindow; i++)
+        {
+                audioData = audioData + Mathf.Abs(waveData[i]);
+        }
+
+       // Average of absolute values over the window, e.g. 64 samples summing to 3.2 give 0.05.
+       return audioData / sampleWindow;
+    }
+}
