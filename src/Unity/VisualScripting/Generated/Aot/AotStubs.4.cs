@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Changing a type argument or dropping a line can remove the code a script graph depends on.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub in this class types its operands as UnityEngine.Object, whatever type its

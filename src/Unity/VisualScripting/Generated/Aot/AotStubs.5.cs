@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// method repeats the attribute so it is kept even though no code refers to it.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 		#region TMPro - TMP_ColorGradient

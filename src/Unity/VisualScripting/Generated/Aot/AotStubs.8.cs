@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// nothing in player code references it directly.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method needs its own Preserve attribute. Without it, the stripper could remove an

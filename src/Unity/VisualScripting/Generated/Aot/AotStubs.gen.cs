@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// no compiled code to reach in an AOT build, even if it works in the editor.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve is repeated on each method as well as on the class. Nothing in this class calls
