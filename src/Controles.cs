@@ -140,6 +140,8 @@ public class Controles : MonoBehaviour
         // Setting timeScale to 0 halts physics and scaled time until ResumeGame restores it to 1.
         Time.timeScale = 0;
         pause = true;
+        // The idle timer starts over, so the pause is not triggered again on resume.
+        tiempo = 0;
         PantallaCarga.enabled = true;
 
     }

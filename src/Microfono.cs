@@ -21,7 +21,11 @@ public class Microfono : MonoBehaviour
 
     public void MicrophoneAuidioClip()
     {
-        // Uses the first listed device; with no microphone this index is out of range.
+        // Uses the first listed device; with no microphone there is no clip to record into.
+        if (Microphone.devices.Length == 0)
+        {
+            return;
+        }
         string microphone = Microphone.devices[0];
         // Looping 20-second buffer at the output sample rate, so the write position wraps around.
         microphoneClip = Microphone.Start(microphone, true, 20, AudioSettings.outputSampleRate);
@@ -30,6 +34,11 @@ public class Microfono : MonoBehaviour
 
     public float CapturaDeAudioMicrophone()
     {
+       // Without a microphone clip nothing is heard.
+       if (microphoneClip == null)
+       {
+           return 0;
+       }
        return CapturaDeAudioClip(Microphone.GetPosition(Microphone.devices[0]), microphoneClip);
     }
 

@@ -152,6 +152,12 @@ public class JuegoTests
         Juego.Esperar(0.3f);
         Assert.True(burbuja.pause);
         Assert.Equal(0, Time.timeScale);
+
+        // Start resumes after an idle pause too, without blowing.
+        Input.Press("Start");
+        Juego.Esperar(0.1f);
+        Assert.False(burbuja.pause);
+        Assert.Equal(1, Time.timeScale);
     }
 
     [Fact]
