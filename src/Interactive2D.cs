@@ -59,7 +59,7 @@ public class Interactive2D : MonoBehaviour
             case "Poema": 
                     Destroy(collision.gameObject);
                     // Each poem shows the error screen, freezes microphone control and hides the
-                    // bubble until DesactiveErrrorScreen is called.
+                    // bubble until DesactiveErrorScreen is called.
                     errorScreen.SetActive(true);
                     // Removing a wall and enabling the next stage opens the path forward; walls
                     // and stages are paired in order.
@@ -104,7 +104,7 @@ public class Interactive2D : MonoBehaviour
     /// <summary>
     /// Undoes the freeze and hiding applied when a poem was collected.
     /// </summary>
-    public void DesactiveErrrorScreen(){
+    public void DesactiveErrorScreen(){
         errorScreen.SetActive(false);
         sccontroles.micbool = false;
         sccontroles.burbujarender.enabled = true;

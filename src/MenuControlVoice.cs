@@ -22,7 +22,7 @@ void Start()
         
         // Inicializa KeywordRecognizer solo una vez
         keywordRecognizer = new KeywordRecognizer(wordToAction.Keys.ToArray());
-        keywordRecognizer.OnPhraseRecognized += WorldRecognized;
+        keywordRecognizer.OnPhraseRecognized += WordRecognized;
         keywordRecognizer.Start();
     }
     else
@@ -39,16 +39,16 @@ void Start()
         if (keywordRecognizer != null && keywordRecognizer.IsRunning)
         {
             keywordRecognizer.Stop();
-            keywordRecognizer.OnPhraseRecognized -= WorldRecognized;
+            keywordRecognizer.OnPhraseRecognized -= WordRecognized;
             keywordRecognizer.Dispose();  // Libera el recurso
             keywordRecognizer = null;  // Asigna null para evitar usos futuros
         }
     }
 
-    private void WorldRecognized(PhraseRecognizedEventArgs world)
+    private void WordRecognized(PhraseRecognizedEventArgs word)
     {
         // Recognized text always matches a registered keyword, so the lookup finds an entry.
-        wordToAction[world.text].Invoke();
+        wordToAction[word.text].Invoke();
     }
 
     private void Ejecutar()

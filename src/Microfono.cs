@@ -10,7 +10,7 @@ public class Microfono : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-       MicrophoneAuidioClip();
+       MicrophoneAudioClip();
     }
 
     // Update is called once per frame
@@ -19,7 +19,7 @@ public class Microfono : MonoBehaviour
         
     } 
 
-    public void MicrophoneAuidioClip()
+    public void MicrophoneAudioClip()
     {
         // Uses the first listed device; with no microphone there is no clip to record into.
         if (Microphone.devices.Length == 0)

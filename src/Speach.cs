@@ -24,28 +24,28 @@ public class Speach : MonoBehaviour
         wordToAction.Add("Reintentar", Reintentar);
         // Only the keys registered above can be recognized.
         keywordRecognizer = new KeywordRecognizer(wordToAction.Keys.ToArray());
-        keywordRecognizer.OnPhraseRecognized += WorldRecognized;
+        keywordRecognizer.OnPhraseRecognized += WordRecognized;
         keywordRecognizer.Start();
     }
 
     private void Ops(){
-        interactivesc.DesactiveErrrorScreen();
+        interactivesc.DesactiveErrorScreen();
     }
 
     private void Reintentar(){
       interactivesc.ResetInitialPosition();
     }
 
-    private void WorldRecognized(PhraseRecognizedEventArgs world)
+    private void WordRecognized(PhraseRecognizedEventArgs word)
         {
-            Debug.Log(world.text);
+            Debug.Log(word.text);
 
             // haMovido is never set in the shown code, so recognized words always run their
             // action.
             if(haMovido == false)
             {
                  // "Ops" closes the error screen; "Reintentar" moves the bubble back to its start.
-                 wordToAction[world.text].Invoke();
+                 wordToAction[word.text].Invoke();
             }
 
          
