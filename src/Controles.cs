@@ -162,8 +162,6 @@ public class Controles : MonoBehaviour
             animator.SetBool("Explota",true);
             Debug.Log("Colisión detectada con el objeto con Tag Pared!");
 
-            GameObject choqueObject = collision.gameObject;
-
             Debug.Log("Colicionaste con" + gameObject);
             // audioClips must hold at least three clips: wall, poem and the third tag use indexes
             // 0, 1 and 2.

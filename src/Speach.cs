@@ -40,8 +40,7 @@ public class Speach : MonoBehaviour
         {
             Debug.Log(word.text);
 
-            // haMovido is never set in the shown code, so recognized words always run their
-            // action.
+            // haMovido is never set, so recognized words always run their action.
             if(haMovido == false)
             {
                  // "Ops" closes the error screen; "Reintentar" moves the bubble back to its start.

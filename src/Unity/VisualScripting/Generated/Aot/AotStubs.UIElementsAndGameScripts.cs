@@ -8,8 +8,8 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Unity strips managed code that nothing references, and IL2CPP compiles ahead of time.
     /// Operator methods and generic instantiations that visual scripting reaches only through
     /// reflection would then have no native code. Each stub here names them directly in compiled
-    /// code. Preserve keeps the class and its methods from being stripped even though no shown code
-    /// calls them. The value of each body lies in what it references, not in what it computes.
+    /// code. Preserve keeps the class and its methods from being stripped even though no code calls
+    /// them. The value of each body lies in what it references, not in what it computes.
     /// Changing a type argument or dropping a line can remove the code a script graph depends on.
     /// </summary>
     [Preserve]
