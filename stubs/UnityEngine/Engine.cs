@@ -145,6 +145,5 @@ namespace UnityEngine.SceneManagement
     }
 }
 
-// Named only by using lines of src/; the stand-in declares the namespaces and nothing in them.
+// Named only by a using line of src/; the stand-in declares the namespace and nothing in it.
 namespace UnityEngine.Playables { }
-namespace UnityEngine.Events { }

@@ -1,8 +1,4 @@
-using SF = System.Reflection;
-using U = UnityEngine;
-using US = UnityEngine.Scripting;
 using Unity.VisualScripting;
-using UE = UnityEngine.Events;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
